@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraReports 8.2, which no registry serves: only what RAlvoLix uses.
+// Stand-in for DevExpress XtraReports 8.2, which no registry serves: only what RAlvoLix and the code that prints it use.
 namespace DevExpress.XtraReports.UI
 {
     using System.Collections;
