@@ -1,7 +1,6 @@
 namespace Fennoren
 {
     using global::System;
-    using Fennoren;
     using System.ComponentModel;
     
     using System.Diagnostics;
@@ -14,7 +13,6 @@ namespace Fennoren
     using global::DevExpress.XtraReports.UI;
     using global::System.Collections.Generic;
     using global::System.Drawing.Printing;
-    using global::Fennoren;
     
 [DesignerGenerated()]
 public class RAlvoLix : DevExpress.XtraReports.UI.XtraReport {
